@@ -1,4 +1,4 @@
-using ElvoDor.SuperWcfSvc.Contract;
+using ElvoDor.SuperWcfSvc.Client.ObjSuperWcfSvc;
 namespace ElvoDor.SuperWcfSvc.Service {
     public class WcfSvc : IWcfSvcCtrc {
         /// <summary>
