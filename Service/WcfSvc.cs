@@ -4,6 +4,6 @@ namespace ElvoDor.SuperWcfSvc.Service {
         /// <summary>
         /// Double addition: overflow gives Infinity, and any NaN input returns NaN.
         /// </summary>
-        public double Add(double a, double b) { return (a + b); }
+        public double Add(double a, double b) { return a + b; }
     }
 }
